@@ -69,13 +69,13 @@ namespace Lorrono
                 return 1;
             }
 
-            string us = ClusterKey as string;
+            string thisKey = ClusterKey as string;
 
-            if (us != null)
+            if (thisKey != null)
             {
                 // If the other key is not a string, it compares as null, which sorts before any
                 // string key.
-                return String.Compare(us, otherCluster.ClusterKey as string, StringComparison.CurrentCultureIgnoreCase );
+                return String.Compare(thisKey, otherCluster.ClusterKey as string, StringComparison.CurrentCultureIgnoreCase );
             }
 
             IComparable thisComp = ClusterKey as IComparable;
